@@ -21,7 +21,7 @@ namespace Soomla.Traceback.Integrations
         }
 
         // PROPERTIES
-        private static AppLovinTracebackIntegration Instance
+        public static AppLovinTracebackIntegration Instance
         {
             get
             {

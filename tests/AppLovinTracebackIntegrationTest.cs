@@ -1,17 +1,13 @@
-using System.Reflection;
 using Soomla.Traceback.Integrations;
 using Xunit;
 
 public class AppLovinTracebackIntegrationTest
 {
-    static object Instance() => typeof(AppLovinTracebackIntegration)
-        .GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-
     [Fact]
     public void EngineReadsDescriptor()
     {
-        var integration = (NativeTracebackIntegration)Instance();
-        Assert.Same(integration, Instance());
+        NativeTracebackIntegration integration = AppLovinTracebackIntegration.Instance;
+        Assert.Same(integration, AppLovinTracebackIntegration.Instance);
         Assert.Equal("applovin", integration.GetIntegrationName());
         Assert.Equal("AppLovin", integration.GetIntegrationDisplayName());
         Assert.Equal("2.2.3", integration.GetIntegrationVersion());
